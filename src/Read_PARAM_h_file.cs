@@ -53,6 +53,7 @@ namespace ADAU1701_Arduino_tool
                          s1buf = linebuf.Substring(0, 9);
                 }
                 s1buf = get_cell_name(linebuf);
+                Main_form.newcell[i] = new Main_form.ADAU1701_cell(); //Clear what an earlier file left
                 Main_form.newcell[i].Cell_name = s1buf;
 
                 linebuf = PARAM_Buf.ReadLine();
