@@ -37,8 +37,10 @@ namespace ADAU1701_Arduino_tool
             while (s1buf != "#")
             {
                 linebuf = PARAM_Buf.ReadLine();
+                if (linebuf == null) return false; //The file ended without any Cell entries
                 X++;
-                s1buf = linebuf.Substring(0, 1);
+                if (linebuf != "") //Sometimes there are blank lines
+                    s1buf = linebuf.Substring(0, 1);
   
             }
 
@@ -110,7 +112,7 @@ namespace ADAU1701_Arduino_tool
                 s1buf = " ";
                 while (s1buf == " ")
                 {
-                    s1buf = linebuf.Substring(X - 1, 1);
+                    s1buf = linebuf.Substring(X, 1);
                     X++;
                 }
                 X--;
@@ -134,7 +136,7 @@ namespace ADAU1701_Arduino_tool
                 s1buf = " ";
                 while (s1buf == " ")
                 {
-                    s1buf = linebuf.Substring(X - 1, 1);
+                    s1buf = linebuf.Substring(X + 1, 1);
                     X++;
                 }
                 X--;
