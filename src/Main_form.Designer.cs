@@ -40,7 +40,7 @@ namespace ADAU1701_Arduino_tool
             this.TxBuffer_dat_button = new System.Windows.Forms.Button();
             this.Project_PARAM_button = new System.Windows.Forms.Button();
             this.Project_PARAM_textbox = new System.Windows.Forms.TextBox();
-            this.Project_h_textbox = new System.Windows.Forms.TextBox();
+            this.TxBuffer_dat_textbox = new System.Windows.Forms.TextBox();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
@@ -143,7 +143,7 @@ namespace ADAU1701_Arduino_tool
             this.groupBox4.Controls.Add(this.TxBuffer_dat_button);
             this.groupBox4.Controls.Add(this.Project_PARAM_button);
             this.groupBox4.Controls.Add(this.Project_PARAM_textbox);
-            this.groupBox4.Controls.Add(this.Project_h_textbox);
+            this.groupBox4.Controls.Add(this.TxBuffer_dat_textbox);
             this.groupBox4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox4.Location = new System.Drawing.Point(36, 109);
             this.groupBox4.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
@@ -184,13 +184,13 @@ namespace ADAU1701_Arduino_tool
             this.Project_PARAM_textbox.Size = new System.Drawing.Size(266, 28);
             this.Project_PARAM_textbox.TabIndex = 4;
             // 
-            // Project_h_textbox
+            // TxBuffer_dat_textbox
             // 
-            this.Project_h_textbox.Location = new System.Drawing.Point(9, 215);
-            this.Project_h_textbox.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
-            this.Project_h_textbox.Name = "Project_h_textbox";
-            this.Project_h_textbox.Size = new System.Drawing.Size(266, 28);
-            this.Project_h_textbox.TabIndex = 1;
+            this.TxBuffer_dat_textbox.Location = new System.Drawing.Point(9, 215);
+            this.TxBuffer_dat_textbox.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.TxBuffer_dat_textbox.Name = "TxBuffer_dat_textbox";
+            this.TxBuffer_dat_textbox.Size = new System.Drawing.Size(266, 28);
+            this.TxBuffer_dat_textbox.TabIndex = 1;
             // 
             // openFileDialog1
             // 
@@ -315,7 +315,7 @@ namespace ADAU1701_Arduino_tool
         private System.Windows.Forms.TextBox Cell_map_textbox;
         private System.Windows.Forms.TextBox Project_h_output_textbox;
         private System.Windows.Forms.GroupBox groupBox4;
-        private System.Windows.Forms.TextBox Project_h_textbox;
+        private System.Windows.Forms.TextBox TxBuffer_dat_textbox;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;

@@ -123,7 +123,7 @@ namespace ADAU1701_Arduino_tool
 
                         StreamReader Buffer = File.OpenText(Filename);
 
-                        Project_h_textbox.Text = Filename;
+                        TxBuffer_dat_textbox.Text = Filename;
 
                         TX_File_has_right_data = Read_TxBuffer_data.get_Program_data(Buffer);
 
