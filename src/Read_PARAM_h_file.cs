@@ -98,7 +98,7 @@ namespace ADAU1701_Arduino_tool
         } // End get_cell_count
 
         //Extract the Param addresses in parallel for later insertion into the struct
-        private void get_Param_Addresses(StreamReader PARAM_Buf, int count, int cell_count)
+        private void get_Param_Addresses(StreamReader PARAM_Buf, int count, int cell_num)
         {
             string s1buf = " ";
             int X = 0;
@@ -120,11 +120,11 @@ namespace ADAU1701_Arduino_tool
                 switch (i)
                 {
                     case 0:
-                        Main_form.newcell[cell_count].Param_Addr = int.Parse(linebuf.Substring(X));
+                        Main_form.newcell[cell_num].Param_Addr = int.Parse(linebuf.Substring(X));
                         break;
 
                     case 1:
-                        Main_form.newcell[cell_count].Param_Addr2 = int.Parse(linebuf.Substring(X)); 
+                        Main_form.newcell[cell_num].Param_Addr2 = int.Parse(linebuf.Substring(X)); 
                         break;
                 }
 
@@ -144,23 +144,23 @@ namespace ADAU1701_Arduino_tool
                 switch (i)
                 {
                     case 0:
-                        Main_form.newcell[cell_count].Param_Data1 = linebuf.Substring(X + 1);
+                        Main_form.newcell[cell_num].Param_Data1 = linebuf.Substring(X + 1);
                         break;
 
                     case 1:
-                        Main_form.newcell[cell_count].Param_Data2 = linebuf.Substring(X + 1);
+                        Main_form.newcell[cell_num].Param_Data2 = linebuf.Substring(X + 1);
                         break;
 
                     case 2:
-                        Main_form.newcell[cell_count].Param_Data3 = linebuf.Substring(X + 1);
+                        Main_form.newcell[cell_num].Param_Data3 = linebuf.Substring(X + 1);
                         break;
 
                     case 3:
-                        Main_form.newcell[cell_count].Param_Data4 = linebuf.Substring(X + 1);
+                        Main_form.newcell[cell_num].Param_Data4 = linebuf.Substring(X + 1);
                         break;
 
                     case 4:
-                        Main_form.newcell[cell_count].Param_Data5 = linebuf.Substring(X + 1);
+                        Main_form.newcell[cell_num].Param_Data5 = linebuf.Substring(X + 1);
                         break;
                 }
                 linebuf = PARAM_Buf.ReadLine();  //Throw away space between addr/data
