@@ -43,7 +43,7 @@ namespace ADAU1701_Arduino_tool
             Main_form.Parameter_word_counter = 0;
             int Zero_count = 0;
 
-            string linebuf = TxBuf.ReadLine();
+            TxBuf.ReadLine(); //Skip the line before the Parameter data
             for (int i = 0; i < 1024; i++)
             {
                 get_parameter_word(i, TxBuf.ReadLine());
